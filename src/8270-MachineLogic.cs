@@ -67,8 +67,8 @@ namespace TTLLogicSimulator
             machine.addState("GPS", gpsOverride);
             machine.addState("C", S("TA2") + S("Zero"));
 
-            // The trailing true is passed to every latch whose setter or resetter is replaced
-            // later (BSM, Pin, sweep direction); the other latches leave it out.
+            // The trailing true lets set win when both inputs are high (OSM, BSM, TableLongStroke,
+            // Pin, sweep direction); the latches built without it let reset win.
             machine.addState("OSM", new Latch((S("OS") + S("SWS")) + S("Zero"), !S("SB"), true));
 
             // Both inputs start as constant 0 and are replaced further down, once H, Cell and OSM

@@ -17,6 +17,11 @@ namespace TTLLogicSimulator
             _value = getValue();						// we save a read here
         }
 
+        /// <summary>
+        /// Reset takes precedence when both inputs are high.
+        /// </summary>
+        public Latch( LogicExpression setInput, LogicExpression resetInput ) : this( setInput, resetInput, false ) { }
+
         public void setSetter( LogicExpression setInput )
         {
             _set = setInput;

@@ -67,7 +67,7 @@ namespace TTLLogicSimulator
             this.btnTableZero = new System.Windows.Forms.Button();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.panelMachine = new System.Windows.Forms.Panel();
-            this.picTable = new System.Windows.Forms.PictureBox();
+            this.picTable = new TTLLogicSimulator.TablePicture();
             this.picPin = new System.Windows.Forms.PictureBox();
             this.picSweep = new System.Windows.Forms.PictureBox();
             this.chkRunSweep = new System.Windows.Forms.CheckBox();
@@ -208,7 +208,7 @@ namespace TTLLogicSimulator
             this.lblSA.Tag = "SA";
             this.lblSA.Text = "SA";
             this.lblSA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.toolTip1.SetToolTip(this.lblSA, "TA1 cam microswitch - Is active when the table drive shaft is in the range 270 t" +
+            this.toolTip1.SetToolTip(this.lblSA, "SA cam microswitch - Is active when the sweep drive shaft is in the range 270 t" +
                     "o 359 degrees");
             // 
             // lblTable
@@ -539,7 +539,7 @@ namespace TTLLogicSimulator
             this.lblS.Tag = "S";
             this.lblS.Text = "S";
             this.lblS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.toolTip1.SetToolTip(this.lblS, "Sweep motor switch - allows manually disabling the table motor for maintenance p" +
+            this.toolTip1.SetToolTip(this.lblS, "Sweep motor switch - allows manually disabling the sweep motor for maintenance p" +
                     "urposes (although NOT sufficient for safety lockout purposes!)\r\n");
             // 
             // lblOS
@@ -1189,7 +1189,7 @@ namespace TTLLogicSimulator
         private System.Windows.Forms.Label lblTimerBackground;
         private System.Windows.Forms.Label lblTimerProgress;
         private System.Windows.Forms.PictureBox picSweep;
-        private System.Windows.Forms.PictureBox picTable;
+        private TTLLogicSimulator.TablePicture picTable;
         private System.Windows.Forms.Panel panelMachine;
         private System.Windows.Forms.CheckBox chkRunTable;
         private System.Windows.Forms.GroupBox groupBox6;

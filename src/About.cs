@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace TTLLogicSimulator
+{
+    public partial class About : Form
+    {
+        public About()
+        {
+            InitializeComponent();
+        }
+    }
+}
