@@ -48,7 +48,7 @@ namespace TTLLogicSimulator
             this.lblInfo.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblInfo.Location = new System.Drawing.Point(12, 36);
             this.lblInfo.Name = "lblInfo";
-            this.lblInfo.Size = new System.Drawing.Size(360, 96);
+            this.lblInfo.Size = new System.Drawing.Size(360, 124);
             this.lblInfo.TabIndex = 1;
             this.lblInfo.Text = "Simulates the relay and TTL control logic of the 8270 pinsetter chassis: its inputs" +
                 ", cam switches, lights, internal states and the table and sweep motors.\r\n\r\nPress" +
@@ -60,7 +60,7 @@ namespace TTLLogicSimulator
             this.lblCopyright.AutoSize = true;
             this.lblCopyright.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.25F);
             this.lblCopyright.ForeColor = System.Drawing.SystemColors.ButtonShadow;
-            this.lblCopyright.Location = new System.Drawing.Point(12, 146);
+            this.lblCopyright.Location = new System.Drawing.Point(12, 174);
             this.lblCopyright.Name = "lblCopyright";
             this.lblCopyright.Size = new System.Drawing.Size(153, 12);
             this.lblCopyright.TabIndex = 2;
@@ -70,7 +70,7 @@ namespace TTLLogicSimulator
             // 
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnOK.Location = new System.Drawing.Point(297, 140);
+            this.btnOK.Location = new System.Drawing.Point(297, 168);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
             this.btnOK.TabIndex = 3;
@@ -83,7 +83,7 @@ namespace TTLLogicSimulator
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnOK;
-            this.ClientSize = new System.Drawing.Size(384, 175);
+            this.ClientSize = new System.Drawing.Size(384, 203);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.lblCopyright);
             this.Controls.Add(this.lblInfo);
