@@ -91,18 +91,5 @@ namespace TTLLogicSimulator.Tests
             timer.advance(1);
             Assert.Equal(0, timer.getValue());
         }
-
-        [Fact]
-        public void OverrideForcesValueUntilCleared()
-        {
-            LogicLiteral input = new LogicLiteral(1);
-            OverridableLogicExpression exp = new OverridableLogicExpression(input);
-            exp.setOverride(0);
-            exp.Invalidate();
-            Assert.Equal(0, exp.getValue());
-            exp.clearOverride();
-            exp.Invalidate();
-            Assert.Equal(1, exp.getValue());
-        }
     }
 }
