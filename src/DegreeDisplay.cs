@@ -118,9 +118,12 @@ namespace TTLLogicSimulator
             backBrush.Blend = blend;
 
             g.FillEllipse( backBrush, 0, 0, diameter, diameter );
-            g.DrawEllipse( new Pen( _outlineColour ), 0, 0, diameter, diameter );
-            g.DrawLine( new Pen( _needleColour ), radius, radius, (float)( radius * Math.Cos( theta ) + radius ),
-                (float)( radius * Math.Sin( theta ) + radius ) );
+            backBrush.Dispose();
+            using ( Pen outlinePen = new Pen( _outlineColour ), needlePen = new Pen( _needleColour ) ) {
+                g.DrawEllipse( outlinePen, 0, 0, diameter, diameter );
+                g.DrawLine( needlePen, radius, radius, (float)( radius * Math.Cos( theta ) + radius ),
+                    (float)( radius * Math.Sin( theta ) + radius ) );
+            }
             // A 2x2 dot centred on (radius, radius) marks the needle pivot.
             g.FillEllipse( Brushes.Black, radius - 1, radius - 1, 2, 2 );
 

@@ -4,13 +4,13 @@ using System.Collections.Generic;
 namespace TTLLogicSimulator
 {
     /// <summary>
-    /// Values are cached: a node recomputes only after Invalidate, which marks it and passes down
-    /// to its inputs once per pass.
+    /// Values are cached: a node computes on its first read, then recomputes only after Invalidate,
+    /// which marks it and passes down to its inputs once per pass.
     /// </summary>
     abstract class LogicExpression
     {
         protected List<LogicExpression> _inputs = new List<LogicExpression>();
-        bool _invalid = false;
+        bool _invalid = true;
         int _value = 0;
 
         //

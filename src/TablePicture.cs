@@ -24,6 +24,7 @@ namespace TTLLogicSimulator
 												    new Point( this.ClientRectangle.Width,  16),
 												    new Point( this.ClientRectangle.Width,  0)
 												} );
+            brush.Dispose();
         }
     }
 }

@@ -96,7 +96,7 @@ namespace TTLLogicSimulator
 
         /// <summary>
         /// The timer is held off while _machine is replaced, so a tick never polls a half-built
-        /// machine.
+        /// machine, and stays off while Pause is chosen.
         /// </summary>
         private void newMachine()
         {
@@ -107,7 +107,7 @@ namespace TTLLogicSimulator
             _machine = new Machine();
             ld.initialiseLogic( _machine);
 
-            timer1.Enabled = true;
+            timer1.Enabled = !optPause.Checked;
         }
 
         private void hookInputMouseHandlers()
@@ -542,6 +542,7 @@ namespace TTLLogicSimulator
         {
             About a = new About();
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void chkShowToolTips_CheckedChanged(object sender, EventArgs e)

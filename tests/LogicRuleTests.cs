@@ -10,6 +10,9 @@ namespace TTLLogicSimulator.Tests
         public void LatchPrecedenceAndHeldValue()
         {
             LogicLiteral set = new LogicLiteral(1), reset = new LogicLiteral(1);
+            // A new node computes on its first read, before any Invalidate or poll.
+            Assert.Equal(1, set.getValue());
+            Assert.Equal(1, new Latch(set, null).getValue());
             Latch resetWins = new Latch(set, reset);
             Latch setWins = new Latch(set, reset, true);
             resetWins.Invalidate();
