@@ -220,9 +220,9 @@ namespace TTLLogicSimulator
 
             // Replaces the resetter the base set to timerResetLogic; H must already exist, so this
             // follows base.initialiseLogic.
-            LogicExpression firstExpr = S("SA").Or(S("OSM")).And(S("TA1"));
+            LogicExpression hResetLogic = S("SA").Or(S("OSM")).And(S("TA1"));
             
-            ((Latch)S("H")).setResetter( firstExpr);
+            ((Latch)S("H")).setResetter( hResetLogic);
         }
 
         private Variable V(string name)

@@ -7,7 +7,7 @@ namespace TTLLogicSimulator
     class Machine
     {
         Dictionary<string, LogicExpression> _states = new Dictionary<string, LogicExpression>();
-        Dictionary<string, Variable> _incrementalVariables = new Dictionary<string, Variable>();
+        Dictionary<string, Variable> _variables = new Dictionary<string, Variable>();
 
         /// <summary>
         /// States are invalidated before variables advance, so the next read recomputes from the
@@ -16,8 +16,8 @@ namespace TTLLogicSimulator
         public void poll( int increment )
         {
             _states.Values.ToList().ForEach( s => { s.Invalidate(); } );
-            _incrementalVariables.Values.OfType<IncrementalVariable>().ToList().ForEach( v => { v.Invalidate(); } );
-            _incrementalVariables.Values.OfType<IncrementalVariable>().ToList().ForEach( v => { v.advance( increment ); } );
+            _variables.Values.OfType<IncrementalVariable>().ToList().ForEach( v => { v.Invalidate(); } );
+            _variables.Values.OfType<IncrementalVariable>().ToList().ForEach( v => { v.advance( increment ); } );
         }
 
         public void addState( string name, LogicExpression exp )
@@ -29,7 +29,7 @@ namespace TTLLogicSimulator
 
         public void addVariable( string name, Variable var )
         {
-            _incrementalVariables[name] = var;
+            _variables[name] = var;
         }
 
         public LogicExpression getState( string name )
@@ -45,7 +45,7 @@ namespace TTLLogicSimulator
 
         public Variable getVariable( string name )
         {
-            Variable result = _incrementalVariables[name];
+            Variable result = _variables[name];
             if ( result == null )
                 throw new Exception( "getVariable() found NULL state" );
 

@@ -502,24 +502,24 @@ namespace TTLLogicSimulator
         /// </summary>
         private void chkCells_Click(object sender, EventArgs e)
         {
-            FlipFlop u = (FlipFlop)_machine.getState("RSC");
-            u.clock();
+            FlipFlop rsc = (FlipFlop)_machine.getState("RSC");
+            rsc.clock();
 
             updateDisplay();
         }
 
         private void chkPin_Click(object sender, EventArgs e)
         {
-            Latch L = (Latch)_machine.getState("Pin");
-            L.setValue(chkPin.Checked ? 1 : 0);
+            Latch pinLatch = (Latch)_machine.getState("Pin");
+            pinLatch.setValue(chkPin.Checked ? 1 : 0);
             updateDisplay();
 
         }
 
         private void chkOS_Click(object sender, EventArgs e)
         {
-            Latch L = (Latch)_machine.getState("PinOffspot");
-            L.setValue(chkOS.Checked ? 1 : 0);
+            Latch pinOffspotLatch = (Latch)_machine.getState("PinOffspot");
+            pinOffspotLatch.setValue(chkOS.Checked ? 1 : 0);
 
         }
 
