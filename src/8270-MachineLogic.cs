@@ -98,17 +98,14 @@ namespace TTLLogicSimulator
             LogicExpression timerCounterEnableLogic = (hEnableExpression & S("SB")) & (!S("OSM")) & (!S("Zero"));
             LogicExpression timerResetLogic = (S("SA") + S("OSM")) & S("C");
 
-            LogicExpression timerCounterReadyLogic;
-
             timerCounter.setEnableLogic(timerCounterEnableLogic);
             timerCounter.setResetLogic(timerResetLogic);
 
             timerCounterOutput = new VariableToBoolean(timerCounter);
-            // Reset and ready share one expression, so the start of a new cycle both zeroes the
-            // timer and clears H.
-            timerCounterReadyLogic = timerResetLogic;
 
-            machine.addState("H", new Latch(timerCounterOutput, timerCounterReadyLogic));
+            // The timer's reset also resets H, so the start of a new cycle both zeroes the timer
+            // and clears H.
+            machine.addState("H", new Latch(timerCounterOutput, timerResetLogic));
             machine.addState("E", new Latch((S("SS") & !S("TA2")) & (!S("SA")) &(!S("H")), S("SB")));
 
             machine.addState("BSM", new Latch(S("BS") & (!S("TA2")), null, true));
@@ -158,7 +155,7 @@ namespace TTLLogicSimulator
             machine.addState("TableHoldsPin", tableHoldsPinLatch);
 
             pinHolderSolenoidLatch.setSetter(new VariableRangeToBoolean(V("TablePosition"),180,270) & S("Spot"));
-            pinHolderSolenoidLatch.setResetter(new VariableRangeToBoolean(V("SweepPosition"),145,205) & !(LogicExpression)tableHoldsPinLatch);
+            pinHolderSolenoidLatch.setResetter(new VariableRangeToBoolean(V("SweepPosition"),145,205) & !tableHoldsPinLatch);
             // Starts at 1, so the first table pass needs no spotting cycle to hold pins.
             pinHolderSolenoidLatch.setValue(1);
 

@@ -92,7 +92,7 @@ namespace TTLLogicSimulator
         public void advance(int increment)
         {
             // Read before reset and enable so the direction expression sees this tick's values.
-            bool reverseDirection = _directionLogic != null && _directionLogic.getValue() == 1 ? true : false;
+            bool reverseDirection = _directionLogic != null && _directionLogic.getValue() == 1;
 
             // Reset comes first: while reset is 1 the value stays 0 even with enable on.
             if ((_reset != null) &&

@@ -234,7 +234,7 @@ namespace TTLLogicSimulator
 
             int v = state.getValue();
 
-            chk.Checked = (v == 1) ? true : false;
+            chk.Checked = v == 1;
         }
 
         private void updateStateDisplay(Label lbl)
@@ -295,7 +295,7 @@ namespace TTLLogicSimulator
 
             // Width scales with progress over the maximum; e.g. progress 50 of 100 with a 52-pixel
             // background gives 26 pixels.
-            progBar.Width = (int)(((double)progress / (double)v.getMaximum()) * lblTimerBackground.Width);
+            progBar.Width = (int)(((double)progress / v.getMaximum()) * lblTimerBackground.Width);
         }
 
  
